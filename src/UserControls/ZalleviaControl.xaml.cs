@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -53,18 +54,28 @@ namespace DravoRio.UserControls
 
         private void On_Click(object sender, RoutedEventArgs e)
         {
+            SignalOn = true;
         }
 
         private void Off_Click(object sender, RoutedEventArgs e)
         {
+            SignalOn = false;
         }
 
         private void AOn_Click(object sender, RoutedEventArgs e)
         {
+            foreach (ZalleviaControl signal in ((Panel)Parent).Children.OfType<ZalleviaControl>())
+            {
+                signal.SignalOn = true;
+            }
         }
 
         private void AOff_Click(object sender, RoutedEventArgs e)
         {
+            foreach (ZalleviaControl signal in ((Panel)Parent).Children.OfType<ZalleviaControl>())
+            {
+                signal.SignalOn = false;
+            }
         }
     }
 }
