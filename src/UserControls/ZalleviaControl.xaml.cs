@@ -62,7 +62,7 @@ namespace DravoRio.UserControls
             SignalOn = false;
         }
 
-        private void AOn_Click(object sender, RoutedEventArgs e)
+        private void AllOn_Click(object sender, RoutedEventArgs e)
         {
             foreach (ZalleviaControl signal in ((Panel)Parent).Children.OfType<ZalleviaControl>())
             {
@@ -70,7 +70,7 @@ namespace DravoRio.UserControls
             }
         }
 
-        private void AOff_Click(object sender, RoutedEventArgs e)
+        private void AllOff_Click(object sender, RoutedEventArgs e)
         {
             foreach (ZalleviaControl signal in ((Panel)Parent).Children.OfType<ZalleviaControl>())
             {
